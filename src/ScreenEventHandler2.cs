@@ -3,7 +3,6 @@ using System;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using System.Xml;
-using Ramco.VW.RT.Web.AppBundle.Data;
 using Plf.Ramco.WebCallout.Interface;
 using System.Collections;
 namespace EmployeePassInquiry

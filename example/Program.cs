@@ -44,15 +44,14 @@ namespace EmployeePassInquiry.Example
             Hashtable htContextItems = new Hashtable();
             string sLink = sLinkID, sItem = sDataItemName, sService = sServiceName, sContext = sContextName;
             long nInstance = 1;
-            string sTask = "(\"" + sControlID + "\", \"" + sEventName + "\", \"\")";
-            string sSession = "(htContextItems, ISManager, ISMContext = null)";
+            string sTask = "(\"" + sControlID + "\", \"" + sEventName + "\", \"\"";
 
             Console.WriteLine("Loading " + tCallout.FullName);
             Show("Constructor_Start(htContextItems)", ICallOut.Constructor_Start(ref htContextItems));
             ICallOut.AddViewInfo_Start(ref htContextItems);
             Done("AddViewInfo_Start(htContextItems)");
             ICallOut.AddViewInfo_End(ref htContextItems, ref ISManager, ref ISMContext);
-            Done("AddViewInfo_End" + sSession);
+            Done("AddViewInfo_End(htContextItems, ISManager, ISMContext = null)");
             ICallOut.InitializeControls_Start(ref htContextItems);
             Done("InitializeControls_Start(htContextItems)");
             ICallOut.InitializeControls_End(ref htContextItems);
@@ -64,8 +63,8 @@ namespace EmployeePassInquiry.Example
             Show("GetDataItem(\"" + sLinkID + "\", \"" + sDataItemName + "\", 1)", IIlbo.GetDataItem(sLinkID, sDataItemName, 1));
             Show("GetControl(\"" + sControlID + "\")", IIlbo.GetControl(sControlID));
 
-            string sRun = sTask.TrimEnd(')') + ", htContextItems, ISMContext = null, ISManager, IMsg, IHandler = null, IDBroker = null";
-            Show("PerformTask_Start" + sTask.TrimEnd(')') + ", htContextItems)", ICallOut.PerformTask_Start(sControlID, sEventName, "", out sTargetURL, ref htContextItems), sTargetURL);
+            string sRun = sTask + ", htContextItems, ISMContext = null, ISManager, IMsg, IHandler = null, IDBroker = null";
+            Show("PerformTask_Start" + sTask + ", htContextItems)", ICallOut.PerformTask_Start(sControlID, sEventName, "", out sTargetURL, ref htContextItems), sTargetURL);
             Show("PerformTask_Before_ExecuteService" + sRun + ")", ICallOut.PerformTask_Before_ExecuteService(sControlID, sEventName, "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), sTargetURL);
             bool bServiceResult = ICallOut.ExecuteService_Start(ref sService);
             Show("ExecuteService_Start(\"" + sServiceName + "\")", bServiceResult);
@@ -73,7 +72,7 @@ namespace EmployeePassInquiry.Example
             Show("ExecuteService_End(\"" + sServiceName + "\")", bServiceResult);
             Show("PerformTask_After_ExecuteService" + sRun + ", bServiceResult = " + bServiceResult + ")", ICallOut.PerformTask_After_ExecuteService(sControlID, sEventName, "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
             Show("PerformTask_End" + sRun + ", bServiceResult = " + bServiceResult + ")", ICallOut.PerformTask_End(sControlID, sEventName, "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
-            Show("PerformTask" + sTask, IIlbo.PerformTask(sControlID, sEventName, "", out sTargetURL), sTargetURL);
+            Show("PerformTask" + sTask + ")", IIlbo.PerformTask(sControlID, sEventName, "", out sTargetURL), sTargetURL);
 
             Show("GetContextValue(\"" + sContextName + "\")", IContext.GetContextValue(sContextName));
             Show("GetContextValue_Start(\"" + sContextName + "\", htContextItems)", ICallOut.GetContextValue_Start(ref sContext, ref htContextItems));

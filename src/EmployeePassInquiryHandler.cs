@@ -848,7 +848,7 @@ public class EmployeePassInquiryHandler: IILBO, IContext, IIlboCallOut
         }
         catch (Exception exConstructor)
         {
-            FillMessageObject("cwovwwpempassinq : PreProcess1()", "ILBO0011", exConstructor.Message);
+            FillMessageObject("cwovwwpempassinq : PreProcess2()", "ILBO0012", exConstructor.Message);
             throw new Exception(exConstructor.Message, exConstructor);
         }
     }
@@ -903,7 +903,7 @@ public class EmployeePassInquiryHandler: IILBO, IContext, IIlboCallOut
         }
         catch (Exception exConstructor)
         {
-            FillMessageObject("cwovwwpempassinq : PreProcess1()", "ILBO0011", exConstructor.Message);
+            FillMessageObject("cwovwwpempassinq : PreProcess3()", "ILBO0013", exConstructor.Message);
             throw new Exception(exConstructor.Message, exConstructor);
         }
     }

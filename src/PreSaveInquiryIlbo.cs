@@ -812,11 +812,6 @@ namespace EmployeePassInquiry
                 throw new Exception(e.Message, e);
             }
         }
-        /// <summary>
-        /// This hook records its errors under the PreProcess1 label and code ILBO0011, not the
-        /// PreProcess2 ones. Anyone matching session messages by code should take that into
-        /// account.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems) {
             try
             {
@@ -825,7 +820,7 @@ namespace EmployeePassInquiry
             }
             catch (Exception e)
             {
-                FillMessageObject("cwovwwpresavinq : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("cwovwwpresavinq : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -866,9 +861,6 @@ namespace EmployeePassInquiry
                 throw new Exception(e.Message, e);
             }
         }
-        /// <summary>
-        /// This hook also records its errors under the PreProcess1 label and code ILBO0011.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems) {
             try
             {
@@ -877,7 +869,7 @@ namespace EmployeePassInquiry
             }
             catch (Exception e)
             {
-                FillMessageObject("cwovwwpresavinq : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("cwovwwpresavinq : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

@@ -873,10 +873,6 @@ namespace EmployeePassInquiry
             }
         }
 
-        /// <summary>
-        /// This hook's catch block records "PreProcess1()" with code ILBO0011, not the PreProcess2
-        /// name and code used by the other PreProcess2 hooks.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -885,7 +881,7 @@ namespace EmployeePassInquiry
             }
             catch (Exception ex)
             {
-                FillMessageObject("ProfileScreenLogic : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ProfileScreenLogic : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -933,10 +929,6 @@ namespace EmployeePassInquiry
             }
         }
 
-        /// <summary>
-        /// This hook's catch block records "PreProcess1()" with code ILBO0011, not the PreProcess3
-        /// name and code used by the other PreProcess3 hooks.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -945,7 +937,7 @@ namespace EmployeePassInquiry
             }
             catch (Exception ex)
             {
-                FillMessageObject("ProfileScreenLogic : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ProfileScreenLogic : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

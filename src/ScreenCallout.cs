@@ -1145,7 +1145,7 @@ namespace EmployeePassInquiry {
                 return true;
             }
             catch (Exception exx) {
-                FillMessageObject("cwovwwpempldginq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cwovwwpempldginq : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1210,7 +1210,7 @@ namespace EmployeePassInquiry {
                 return true;
             }
             catch (Exception exx) {
-                FillMessageObject("cwovwwpempldginq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cwovwwpempldginq : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

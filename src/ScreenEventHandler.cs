@@ -846,10 +846,6 @@ namespace EmployeePassInquiry
 
 
 
-        /// <summary>
-        /// The label and code here are those of PreProcess1 ("ILBO0011"), not PreProcess2. A
-        /// failure in this hook is recorded as if it came from PreProcess1.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -858,7 +854,7 @@ namespace EmployeePassInquiry
             }
             catch (Exception ex)
             {
-                FillMessageObject("cwovwwpent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cwovwwpent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -905,10 +901,6 @@ namespace EmployeePassInquiry
 
 
 
-        /// <summary>
-        /// This hook also records the PreProcess1 label and code ("ILBO0011"), so its messages
-        /// cannot be told apart from those of the PreProcess1 hooks.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -917,7 +909,7 @@ namespace EmployeePassInquiry
             }
             catch (Exception ex)
             {
-                FillMessageObject("cwovwwpent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cwovwwpent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

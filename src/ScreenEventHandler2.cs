@@ -983,8 +983,7 @@ namespace EmployeePassInquiry
 
         }
         /// <summary>
-        /// Failures here are recorded with the PreProcess1 text and code ILBO0011, not the
-        /// PreProcess2 ones, so a message from this hook reads as PreProcess1.
+        /// Returns true after the PreProcess2 service has run.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
@@ -994,7 +993,7 @@ namespace EmployeePassInquiry
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("cwovwwpresassinq : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("cwovwwpresassinq : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 
@@ -1052,8 +1051,7 @@ namespace EmployeePassInquiry
 
         }
         /// <summary>
-        /// Like PreProcess2_After_ExecuteService, failures here are recorded as PreProcess1 with
-        /// code ILBO0011.
+        /// Returns true after the PreProcess3 service has run.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
@@ -1063,7 +1061,7 @@ namespace EmployeePassInquiry
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("cwovwwpresassinq : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("cwovwwpresassinq : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 

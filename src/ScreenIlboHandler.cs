@@ -913,7 +913,7 @@ namespace EmployeePassInquiry
       }
       catch (Exception ex)
       {
-        FillMessageObject("cwovwwpempavinq : PreProcess1()", "ILBO0011", ex.Message);
+        FillMessageObject("cwovwwpempavinq : PreProcess2()", "ILBO0012", ex.Message);
         throw new Exception(ex.Message, ex);
       }
       return bReturnValue;
@@ -980,7 +980,7 @@ namespace EmployeePassInquiry
       }
       catch (Exception ex)
       {
-        FillMessageObject("cwovwwpempavinq : PreProcess1()", "ILBO0011", ex.Message);
+        FillMessageObject("cwovwwpempavinq : PreProcess3()", "ILBO0013", ex.Message);
         throw new Exception(ex.Message, ex);
       }
       return bReturnValue;

@@ -877,10 +877,7 @@ namespace EmployeePassInquiry
             }
             catch (Exception ex)
             {
-                // This stage records ILBO0011 and the PreProcess1 label, not the PreProcess2 ones
-                // used by its sibling stages. Anyone filtering messages by code should account for
-                // that.
-                FillMessageObject("UiProfileIlboHandler : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("UiProfileIlboHandler : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -939,9 +936,7 @@ namespace EmployeePassInquiry
             }
             catch (Exception ex)
             {
-                // This stage records ILBO0011 and the PreProcess1 label, not the PreProcess3 code
-                // ILBO0013 used by its sibling stages.
-                FillMessageObject("UiProfileIlboHandler : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("UiProfileIlboHandler : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 

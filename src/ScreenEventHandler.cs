@@ -1206,8 +1206,8 @@ namespace EmployeePassInquiry
                 // ASP.NET session. This only works inside a request that has session state,
                 // because HttpContext.Current or its Session is null otherwise. That failure, like
                 // any other here, ends in the empty catch below.
-                ISessionManager _localSession = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage msgObj = _localSession.GetMessageObject();
+                ISessionManager sessionManagerObj = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage msgObj = sessionManagerObj.GetMessageObject();
                 // Adds the error to the session's message list with the caller's label as its
                 // source and a severity of "5". The message is reported to the user through this
                 // list, not through the exception that the caller rethrows.

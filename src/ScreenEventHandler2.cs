@@ -1420,12 +1420,12 @@ namespace EmployeePassInquiry
                      // comes only from the current request's session.
                      ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 
-                        IMessage IMessage = ISManager.GetMessageObject();
+                        IMessage IMsg = ISManager.GetMessageObject();
 
                         // The caller's method text, error number and message are passed through
                         // unchanged, and the last argument is always "5" for every message this
                         // class adds.
-                        IMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                        IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
                  
             }
             catch (Exception exx)

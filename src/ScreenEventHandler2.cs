@@ -1428,7 +1428,7 @@ namespace EmployeePassInquiry
                         IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
                  
             }
-            catch (Exception exx)
+            catch (Exception)
             {
                 //Error here need not throw to service interface because, 
                 //Already some error has been occured and its handled.

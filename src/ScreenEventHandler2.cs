@@ -13,7 +13,7 @@ namespace EmployeePassInquiry
     /// </summary>
     public class ScreenEventHandler2 : IILBO, IContext,IIlboCallOut
     { 
-        #region Before
+        #region Methods implemented from IILBO, IContext and IIlboCallOut
         /// <summary>
         /// Gets the Control object based on the ControlID passed.
         /// </summary>

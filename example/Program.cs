@@ -39,7 +39,7 @@ namespace EmployeePassInquiry.Example
 
             object oCallout = Activator.CreateInstance(tCallout);
             IILBO IIlbo = (IILBO)oCallout;
-            IContext IContext = (IContext)oCallout;
+            IContext IScreenContext = (IContext)oCallout;
             IIlboCallOut ICallOut = (IIlboCallOut)oCallout;
             Hashtable htContextItems = new Hashtable();
             string sLink = sLinkID, sItem = sDataItemName, sService = sServiceName, sContext = sContextName;
@@ -74,7 +74,7 @@ namespace EmployeePassInquiry.Example
             Show("PerformTask_End" + sRun + ", bServiceResult = " + bServiceResult + ")", ICallOut.PerformTask_End(sControlID, sEventName, "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
             Show("PerformTask" + sTask + ")", IIlbo.PerformTask(sControlID, sEventName, "", out sTargetURL), sTargetURL);
 
-            Show("GetContextValue(\"" + sContextName + "\")", IContext.GetContextValue(sContextName));
+            Show("GetContextValue(\"" + sContextName + "\")", IScreenContext.GetContextValue(sContextName));
             Show("GetContextValue_Start(\"" + sContextName + "\", htContextItems)", ICallOut.GetContextValue_Start(ref sContext, ref htContextItems));
             Show("GetDisplayURL(\"" + sTabName + "\")", IIlbo.GetDisplayURL(sTabName));
 

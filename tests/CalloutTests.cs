@@ -48,9 +48,9 @@ namespace EmployeePassInquiry.Tests
         [Theory, MemberData(nameof(Callouts))]
         public void ContextValueIsTrue(Type tCallout)
         {
-            IContext IContext = (IContext)Activator.CreateInstance(tCallout);
+            IContext IScreenContext = (IContext)Activator.CreateInstance(tCallout);
 
-            Assert.Equal(true, IContext.GetContextValue("ctxEmployee"));
+            Assert.Equal(true, IScreenContext.GetContextValue("ctxEmployee"));
         }
 
         [Theory, MemberData(nameof(Callouts))]
